@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace NamesGenerator
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // Must run before the first window is created, so it comes after visual styles and
+            // before Run.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmMain());
+        }
+    }
+}
