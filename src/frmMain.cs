@@ -571,8 +571,8 @@ namespace NamesGenerator
 			////////////////////////////////////
 			try
 			{
-				// open the name add form in Male mode
-				frmNameAdd NameAdd = new frmNameAdd(enuNameType.MaleName, WorkPreference);
+				// open the name generator for the Male list
+				frmGenerator NameAdd = new frmGenerator(WorkPreference);
 				NameAdd.ShowDialog();
 				// check if added or Cancelled
 				if (!NameAdd.FormCancel) 
@@ -634,8 +634,8 @@ namespace NamesGenerator
 			/////////////////////////////////////
 			try
 			{
-				// open the name add form in Female mode
-				frmNameAdd NameAdd = new frmNameAdd(enuNameType.FemaleName, WorkPreference);
+				// open the name generator for the Female list
+				frmGenerator NameAdd = new frmGenerator(WorkPreference);
 				NameAdd.ShowDialog();
 				// check if added or Cancelled
 				if (!NameAdd.FormCancel) 
@@ -696,8 +696,8 @@ namespace NamesGenerator
 			////////////////////////////////////
 			try
 			{
-				// open the name add form in Last mode
-				frmNameAdd NameAdd = new frmNameAdd(enuNameType.LastName, WorkPreference);
+				// open the name generator for the Last list
+				frmGenerator NameAdd = new frmGenerator(WorkPreference);
 				NameAdd.ShowDialog();
 				// check if added or Cancelled
 				if (!NameAdd.FormCancel) 
