@@ -120,10 +120,9 @@ namespace NamesGenerator.Tests
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        public static void WriteConfig(string folder, int min = 3, int max = 8)
+        public static void WriteConfig(string folder)
         {
-            File.WriteAllText(ConfigFile, "<CONFIGURATION>\n<MINSYLLABLES>" + min + "</MINSYLLABLES>\n<MAXSYLLABLES>" + max
-                + "</MAXSYLLABLES>\n<DFLTPATH>" + folder + "</DFLTPATH>\n<VOWELINDEX>0</VOWELINDEX>\n<CONSONANTINDEX>0</CONSONANTINDEX>\n</CONFIGURATION>\n");
+            File.WriteAllText(ConfigFile, "<CONFIGURATION>\n<MINSYLLABLES>3</MINSYLLABLES>\n<MAXSYLLABLES>8</MAXSYLLABLES>\n<DFLTPATH>" + folder + "</DFLTPATH>\n<VOWELINDEX>0</VOWELINDEX>\n<CONSONANTINDEX>0</CONSONANTINDEX>\n</CONFIGURATION>\n");
         }
     }
 }
