@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System;
@@ -11,7 +10,6 @@ namespace NamesGenerator
 	/// </summary>
 	public class frmPreference : Form
 	{
-		private IContainer components;
 		internal Label label1;
 		private TextBox txtPath;
 		private Button btBrowse;
@@ -23,18 +21,8 @@ namespace NamesGenerator
 		/// </summary>
 		public bool FormCancel = true;
 
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
-
 		private void InitializeComponent()
 		{
-			components = new Container();
 			label1 = new Label();
 			txtPath = new TextBox();
 			btBrowse = new Button();

@@ -207,8 +207,9 @@ namespace NamesGenerator.Tests
             Assert.IsTrue(Get<Button>("btSave").Enabled);
 
             Ui.Answer(() => Click("btSave"), Ui.Reply("Replace existing File?", DialogResult.Yes), Ui.Reply("Name File has been Saved!"));
-            StringAssert.Contains("<MALE_FIRST_NAME>\nGim\nGim\n</MALE_FIRST_NAME>", File.ReadAllText(file).Replace("\r", ""));
-            StringAssert.Contains("<LAST_NAME>\n</LAST_NAME>", File.ReadAllText(file).Replace("\r", ""));
+            string saved = File.ReadAllText(file).Replace("\r", "");
+            StringAssert.Contains("<MALE_FIRST_NAME>\nGim\nGim\n</MALE_FIRST_NAME>", saved);
+            StringAssert.Contains("<LAST_NAME>\n</LAST_NAME>", saved);
         }
 
         [Test]
