@@ -501,7 +501,7 @@ namespace NamesGenerator
 				{
 					VData += "a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,";
 				}
-				Vowels = VData.Split(Convert.ToChar(","));
+				Vowels = VData.TrimEnd(Convert.ToChar(",")).Split(Convert.ToChar(","));
 				// Holds the highest index, not the length. RandomNumber treats it as an inclusive
 				// upper bound.
 				VowelCount = Vowels.GetUpperBound(0);

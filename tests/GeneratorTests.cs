@@ -30,20 +30,27 @@ namespace NamesGenerator.Tests
         }
 
         [Test]
-        public void EveryStyleMakesCapitalisedNames()
+        public void EveryStyleMakesCapitalisedNamesWithAVowelBetweenConsonants()
         {
             ComboBox vowels = Ui.Get<ComboBox>(Generator, "cbVowels");
             ComboBox consonants = Ui.Get<ComboBox>(Generator, "cbConsonants");
+            Ui.Get<NumericUpDown>(Generator, "aiMaxSyl").Value = 20;
+            Ui.Get<NumericUpDown>(Generator, "aiMinSyl").Value = 19;
             for (int v = 0; v < vowels.Items.Count; v++)
             {
                 for (int c = 0; c < consonants.Items.Count; c++)
                 {
                     vowels.SelectedIndex = v;
                     consonants.SelectedIndex = c;
-                    Ui.Click(Generator, "btGenerate");
-                    foreach (ListViewItem name in Ui.Get<ListView>(Generator, "lvGend").Items)
+                    for (int round = 0; round < 5; round++)
                     {
-                        StringAssert.IsMatch("^[A-Z][a-z']+$", name.Text, vowels.Text + "/" + consonants.Text);
+                        Ui.Click(Generator, "btGenerate");
+                        foreach (ListViewItem name in Ui.Get<ListView>(Generator, "lvGend").Items)
+                        {
+                            StringAssert.IsMatch("^[A-Z][a-z']+$", name.Text, vowels.Text + "/" + consonants.Text);
+                            // No consonant piece is longer than three letters.
+                            StringAssert.DoesNotMatch("[^aeiouy']{4}", name.Text.ToLower(), vowels.Text + "/" + consonants.Text);
+                        }
                     }
                 }
             }
