@@ -340,9 +340,7 @@ namespace NamesGenerator
 
             try
             {
-                // A null SetName or Notes throws here, and the catch then returns the result from
-                // the checks done so far.
-                if (this.SetName.Length < 1)
+                if (string.IsNullOrEmpty(this.SetName))
                 {
                     clsErrorMSG eData = new clsErrorMSG();
                     eData.ErrorMessage = "SetName Cannot be Blank!";
@@ -350,7 +348,7 @@ namespace NamesGenerator
                     B_OK = false;
                 }
 
-                if (this.Notes.Length < 1)
+                if (string.IsNullOrEmpty(this.Notes))
                 {
                     clsErrorMSG eData = new clsErrorMSG();
                     eData.ErrorMessage = "Set Notes Cannot be Blank!";

@@ -35,8 +35,10 @@ namespace NamesGenerator.Tests
         }
 
         [Test]
-        public void ErrorsPileUpUntilShownAndAreClearedAfter()
+        public void UnsetFieldsFailValidationAndErrorsPileUpUntilShown()
         {
+            Ui.Answer(() => Assert.IsFalse(new clsNameSet().Validate()));
+
             clsNameSet set = new clsNameSet { SetName = "Elves", Notes = "" };
             Assert.IsFalse(set.Validate());
             Assert.IsFalse(set.Validate());
