@@ -311,7 +311,7 @@ namespace NamesGenerator
 			txtEndDate.Text = NameSet.EndYear;
 			txtStartDate.Text = NameSet.StartYear;
 			// use the default directory if nothing put in it
-			if (NameSet.FilePath == null || NameSet.FilePath.Length < 0) 
+			if (NameSet.FilePath == null || NameSet.FilePath.Length < 1) 
 			{
 				NameSet.FilePath = WorkPreference.DfltPath;
 			}
