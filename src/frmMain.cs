@@ -519,6 +519,7 @@ namespace NamesGenerator
 					// returns false.
 					ReplyCode = true;
 				}
+				dialog1.Dispose();
 			}
 			catch (Exception Ex)
 			{
@@ -583,6 +584,7 @@ namespace NamesGenerator
 						lstMale.Items.Add(NewName);
 					}
 				}
+				NameAdd.Dispose();
 			}
 			catch (Exception Ex)
 			{
@@ -646,6 +648,7 @@ namespace NamesGenerator
 						lstFemale.Items.Add(NewName);
 					}
 				}
+				NameAdd.Dispose();
 			}
 			catch (Exception Ex)
 			{
@@ -708,6 +711,7 @@ namespace NamesGenerator
 						lstLast.Items.Add(NewName);
 					}
 				}
+				NameAdd.Dispose();
 			}
 			catch (Exception Ex)
 			{

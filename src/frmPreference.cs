@@ -119,6 +119,7 @@ namespace NamesGenerator
 				{
 					txtPath.Text = dialog1.SelectedPath;
 				}
+				dialog1.Dispose();
 			}
 			catch (Exception exc)
 			{

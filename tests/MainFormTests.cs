@@ -120,9 +120,11 @@ namespace NamesGenerator.Tests
         {
             Click("tbbCreate");
             string[] kept = null;
+            Form opened = null;
 
             Ui.Answer(() => Click("btFemaleAdd"), generator =>
             {
+                opened = generator;
                 ListView generated = Ui.Get<ListView>(generator, "lvGend");
                 ListView keep = Ui.Get<ListView>(generator, "lvKeep");
                 Ui.Click(generator, "btGenerate");
@@ -154,6 +156,7 @@ namespace NamesGenerator.Tests
 
             CollectionAssert.AreEqual(kept, Items("lstFemale"));
             Assert.IsEmpty(Items("lstMale"));
+            Assert.IsTrue(opened.IsDisposed);
         }
 
         [Test]
