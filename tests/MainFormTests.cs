@@ -276,6 +276,28 @@ namespace NamesGenerator.Tests
         }
 
         [Test]
+        public void BrowseSavesThePickedFolderAndSaveWithoutAFolderAsksForOne()
+        {
+            string home = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            Ui.Answer(() => Click("btBrowse"), dialog =>
+            {
+                TreeView folders = Ui.All<TreeView>(dialog).Single();
+                folders.SelectedNode = folders.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Personal");
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            });
+            Assert.AreEqual(home, Get<Label>("lbPath").Text);
+            StringAssert.Contains("<DFLTPATH>" + home + "</DFLTPATH>", File.ReadAllText(Ui.ConfigFile));
+
+            Ui.WriteConfig("");
+            using (frmMain noFolder = new frmMain())
+            {
+                noFolder.Show();
+                Ui.Click(noFolder, "tbbCreate");
+                Ui.Answer(() => Ui.Click(noFolder, "btSave"), dialog => dialog.Close(), Ui.Reply("You MUST Select a Driector to save the List into!"));
+            }
+        }
+
+        [Test]
         public void CancelClearsAndLocksTheScreen()
         {
             Click("tbbCreate");
