@@ -281,7 +281,7 @@ namespace NamesGenerator.Tests
             string home = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             Ui.Answer(() => Click("btBrowse"), dialog =>
             {
-                TreeView folders = Ui.All<TreeView>(dialog).Single();
+                TreeView folders = dialog.Controls.OfType<TreeView>().Single();
                 folders.SelectedNode = folders.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Personal");
                 dialog.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
             });

@@ -83,17 +83,6 @@ namespace NamesGenerator.Tests
             return form.Controls.Find(name, true).Single() as T;
         }
 
-        public static IEnumerable<T> All<T>(Control parent) where T : Control
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is T)
-                    yield return (T)c;
-                foreach (T inner in All<T>(c))
-                    yield return inner;
-            }
-        }
-
         public static void Click(Form form, string name)
         {
             Control c = form.Controls.Find(name, true).SingleOrDefault();
