@@ -20,7 +20,7 @@ namespace NamesGenerator
 		private System.Windows.Forms.ToolStripButton tbbCreate;
 		private System.Windows.Forms.Button btCancel;
 		private System.Windows.Forms.Button btSave;
-		private System.Windows.Forms.TextBox txtAuthor;
+		private System.Windows.Forms.TextBox txtNotes;
 		private System.Windows.Forms.TextBox txtName;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label1;
@@ -133,7 +133,7 @@ namespace NamesGenerator
 				}
 				// move the fields that are not auto updated to the structure
 				NameSet.SetName = txtName.Text;
-				NameSet.Notes = txtAuthor.Text;
+				NameSet.Notes = txtNotes.Text;
 				NameSet.EndYear = txtEndDate.Text;
 				NameSet.StartYear = txtStartDate.Text;
 				NameSet.NameFormat = cbFormat.Text;
@@ -307,7 +307,7 @@ namespace NamesGenerator
 			// display the names set details on screen ... //
 			/////////////////////////////////////////////
 			txtName.Text = NameSet.SetName;
-			txtAuthor.Text = NameSet.Notes;
+			txtNotes.Text = NameSet.Notes;
 			txtEndDate.Text = NameSet.EndYear;
 			txtStartDate.Text = NameSet.StartYear;
 			// use the default directory if nothing put in it
@@ -341,7 +341,7 @@ namespace NamesGenerator
 			{
 				// names set details ... //
 				txtName.Enabled = true;
-				txtAuthor.Enabled = true;
+				txtNotes.Enabled = true;
 				txtEndDate.Enabled = true;
 				txtStartDate.Enabled = true;
 				// options ...
@@ -375,7 +375,7 @@ namespace NamesGenerator
 			{
 				// names set details ... //
 				txtName.Enabled = false;
-				txtAuthor.Enabled = false;
+				txtNotes.Enabled = false;
 				txtEndDate.Enabled = false;
 				txtStartDate.Enabled = false;
 				// options ...
@@ -396,7 +396,7 @@ namespace NamesGenerator
 				btLastRemove.Enabled = false;
 				// clear all the fields off the screen ...
 				txtName.Text = "";
-				txtAuthor.Text = "";
+				txtNotes.Text = "";
 				txtEndDate.Text = "";
 				txtStartDate.Text = "";
 				// clear all the combo boxes
@@ -798,7 +798,7 @@ namespace NamesGenerator
 			this.tbbPrefernce = new System.Windows.Forms.ToolStripButton();
 			this.btCancel = new System.Windows.Forms.Button();
 			this.btSave = new System.Windows.Forms.Button();
-			this.txtAuthor = new System.Windows.Forms.TextBox();
+			this.txtNotes = new System.Windows.Forms.TextBox();
 			this.txtName = new System.Windows.Forms.TextBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
@@ -980,13 +980,13 @@ namespace NamesGenerator
 			this.btSave.UseVisualStyleBackColor = true;
 			this.btSave.Click += new System.EventHandler(this.btSaveClick);
 			// 
-			// txtAuthor
+			// txtNotes
 			// 
-			this.txtAuthor.Location = new System.Drawing.Point(106, 153);
-			this.txtAuthor.Name = "txtAuthor";
-			this.txtAuthor.Size = new System.Drawing.Size(434, 20);
-			this.txtAuthor.TabIndex = 6;
-			this.txtAuthor.Text = "txtAuthor";
+			this.txtNotes.Location = new System.Drawing.Point(106, 153);
+			this.txtNotes.Name = "txtNotes";
+			this.txtNotes.Size = new System.Drawing.Size(434, 20);
+			this.txtNotes.TabIndex = 6;
+			this.txtNotes.Text = "txtNotes";
 			// 
 			// txtName
 			// 
@@ -1272,7 +1272,7 @@ namespace NamesGenerator
 			this.Controls.Add(this.label4);
 			this.Controls.Add(this.txtStartDate);
 			this.Controls.Add(this.label3);
-			this.Controls.Add(this.txtAuthor);
+			this.Controls.Add(this.txtNotes);
 			this.Controls.Add(this.txtName);
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.label1);

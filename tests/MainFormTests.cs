@@ -44,14 +44,14 @@ namespace NamesGenerator.Tests
         private void Fill(string name, string notes, string format, bool unique)
         {
             Get<TextBox>("txtName").Text = name;
-            Get<TextBox>("txtAuthor").Text = notes;
+            Get<TextBox>("txtNotes").Text = notes;
             Get<ComboBox>("cbFormat").SelectedItem = format;
             Get<CheckBox>("ckUnique").Checked = unique;
         }
 
         private void AssertLocked()
         {
-            foreach (string name in new[] { "txtName", "txtAuthor", "txtStartDate", "txtEndDate", "cbFormat", "lstMale", "lstFemale", "lstLast", "btSave", "btCancel", "btMaleAdd", "btLastRemove" })
+            foreach (string name in new[] { "txtName", "txtNotes", "txtStartDate", "txtEndDate", "cbFormat", "lstMale", "lstFemale", "lstLast", "btSave", "btCancel", "btMaleAdd", "btLastRemove" })
             {
                 Assert.IsFalse(Get<Control>(name).Enabled, name);
             }
@@ -88,7 +88,7 @@ namespace NamesGenerator.Tests
 
             Click("mnuCreate");
 
-            foreach (string name in new[] { "txtName", "txtAuthor", "txtStartDate", "txtEndDate", "cbFormat", "lstMale", "lstFemale", "lstLast", "btSave", "btCancel", "btMaleAdd", "btFemaleRemove", "btLastAdd" })
+            foreach (string name in new[] { "txtName", "txtNotes", "txtStartDate", "txtEndDate", "cbFormat", "lstMale", "lstFemale", "lstLast", "btSave", "btCancel", "btMaleAdd", "btFemaleRemove", "btLastAdd" })
             {
                 Assert.IsTrue(Get<Control>(name).Enabled, name);
             }
@@ -241,7 +241,7 @@ namespace NamesGenerator.Tests
             Ui.Answer(() => Click("mnuLoad"), Ui.OpenFile(Path.Combine(Folder, "Orcs.names.xml")));
 
             Assert.AreEqual("Orcs", Get<TextBox>("txtName").Text);
-            Assert.AreEqual("Loud", Get<TextBox>("txtAuthor").Text);
+            Assert.AreEqual("Loud", Get<TextBox>("txtNotes").Text);
             Assert.AreEqual("1", Get<TextBox>("txtStartDate").Text);
             Assert.AreEqual("2", Get<TextBox>("txtEndDate").Text);
             Assert.AreEqual("FIRST MIDDLE LAST", Get<ComboBox>("cbFormat").Text);
