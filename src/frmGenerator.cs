@@ -21,7 +21,7 @@ namespace NamesGenerator
 		internal Label label4;
 		internal Label label5;
 		internal Label label3;
-		internal Label lbWeight;
+		internal Label lbMinSyl;
 		private Button btAdd;
 		private Button btRemove;
 		private ImageList imageList1;
@@ -67,7 +67,7 @@ namespace NamesGenerator
 			label4 = new Label();
 			label5 = new Label();
 			label3 = new Label();
-			lbWeight = new Label();
+			lbMinSyl = new Label();
 			btAdd = new Button();
 			imageList1 = new ImageList(components);
 			btRemove = new Button();
@@ -183,14 +183,14 @@ namespace NamesGenerator
 			label3.Text = "Max:";
 			label3.TextAlign = ContentAlignment.MiddleRight;
 			//
-			// lbWeight
+			// lbMinSyl
 			//
-			lbWeight.Location = new Point(78, 25);
-			lbWeight.Name = "lbWeight";
-			lbWeight.Size = new Size(58, 20);
-			lbWeight.TabIndex = 1;
-			lbWeight.Text = "Min:";
-			lbWeight.TextAlign = ContentAlignment.MiddleRight;
+			lbMinSyl.Location = new Point(78, 25);
+			lbMinSyl.Name = "lbMinSyl";
+			lbMinSyl.Size = new Size(58, 20);
+			lbMinSyl.TabIndex = 1;
+			lbMinSyl.Text = "Min:";
+			lbMinSyl.TextAlign = ContentAlignment.MiddleRight;
 			//
 			// btAdd
 			//
@@ -281,7 +281,7 @@ namespace NamesGenerator
 			Controls.Add(label4);
 			Controls.Add(label5);
 			Controls.Add(label3);
-			Controls.Add(lbWeight);
+			Controls.Add(lbMinSyl);
 			Icon = (Icon)resources.GetObject("$this.Icon");
 			MaximizeBox = false;
 			MinimizeBox = false;
