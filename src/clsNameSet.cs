@@ -307,23 +307,23 @@ namespace NamesGenerator
             string WorkPath = "";
             try
             {
-                string AppPath;
+                string LowerPath;
 
                 if (PathName == null)
                 {
-                    AppPath = "";
+                    LowerPath = "";
                 }
                 else
                 {
-                    AppPath = PathName.ToLower();
+                    LowerPath = PathName.ToLower();
                 }
 
-                int LookInt = AppPath.LastIndexOf(@"\");
+                int LookInt = LowerPath.LastIndexOf(@"\");
                 // A backslash at index 0 is treated as not found, so a path like "\file.xml"
                 // yields an empty string.
                 if (LookInt > 0)
                 {
-                    WorkPath = AppPath.Remove(LookInt, AppPath.Length - LookInt);
+                    WorkPath = LowerPath.Remove(LookInt, LowerPath.Length - LookInt);
                 }
             }
             catch (Exception eX)
