@@ -74,9 +74,7 @@ namespace NamesGenerator
         {
             // Sorted by Name with the default string comparer, so saved files list each kind
             // alphabetically.
-            List<clsNameDetail> lstLookNames = SetNames.Where(lstName => lstName.NameType == ByType).ToList();
-
-            return lstLookNames.OrderBy(x => x.Name).ToList();
+            return SetNames.Where(lstName => lstName.NameType == ByType).OrderBy(x => x.Name).ToList();
         }
         public bool Save(clsPreference WorkPreference)
         {

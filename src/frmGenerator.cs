@@ -447,8 +447,7 @@ namespace NamesGenerator
 				}
 				// Uppercases only the first character. A one-character name would make the second
 				// Substring start at the string's end and return an empty string.
-				string strResult = strName.Substring(0, 1).ToUpper() + strName.Substring(1, strName.Length - 1);
-				return strResult;
+				return strName.Substring(0, 1).ToUpper() + strName.Substring(1, strName.Length - 1);
 			}
 			catch (Exception exc)
 			{
@@ -460,8 +459,7 @@ namespace NamesGenerator
 		{
 			// Random.Next excludes its upper bound, so max + 1 makes max reachable. For example,
 			// (2, 4) returns 2, 3 or 4.
-			int result = random.Next(min, max + 1);
-			return result;
+			return random.Next(min, max + 1);
 		}
 
 		private void cbVowelsSelectedIndexChanged(object sender, EventArgs e)
@@ -501,7 +499,7 @@ namespace NamesGenerator
 				{
 					VData += "a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,a,e,i,o,u,";
 				}
-				Vowels = VData.TrimEnd(Convert.ToChar(",")).Split(Convert.ToChar(","));
+				Vowels = VData.TrimEnd(',').Split(',');
 				// Holds the highest index, not the length. RandomNumber treats it as an inclusive
 				// upper bound.
 				VowelCount = Vowels.GetUpperBound(0);
@@ -540,7 +538,7 @@ namespace NamesGenerator
 				CData += "b3,c3,d3,f3,g3,h3,j3,k3,l3,m3,n3,p3,r3,s3,t3,v3,w3,b3,c3,d3,f3,g3,h3,j3,k3,l3,m3,n3,p3,";
 				CData += "r3,s3,t3,v3,w3,br2,dr2,fr2,gr2,kr2";
 
-				string[] SData = CData.Split(Convert.ToChar(","));
+				string[] SData = CData.Split(',');
 
 				// Starts at -1 so that after the loop it holds the last filled index, not the
 				// count.

@@ -123,9 +123,7 @@ namespace NamesGenerator
 				// ensure there is something to save to, if not get the folder to save to ....
 				if (lbPath.Text.Length < 1) 
 				{
-					bool Msg;
-					Msg = Browsepath();
-					if (!Msg)
+					if (!Browsepath())
 					{
 						MessageBox.Show("You MUST Select a Driector to save the List into!", clsStatic.AppName);
 						return;
